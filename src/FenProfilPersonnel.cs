@@ -10,7 +10,7 @@ namespace Gestion_Stagiaire
         /// <summary>
         /// The grid tb is kept so the list can be reloaded after a deletion.
         /// </summary>
-        public FenProfilPersonnel(gs gst,int ch,System.Windows.Forms.DataGridView tb)
+        public FenProfilPersonnel(StagiaireForm gst,int ch,System.Windows.Forms.DataGridView tb)
         {
             tbpersonnel = tb;
             this.gest = gst;
@@ -127,7 +127,7 @@ namespace Gestion_Stagiaire
             }
         }
 
-        private gs gest;
+        private StagiaireForm gest;
         private conbase cndb;
         private DataGridView tbpersonnel;        
     }

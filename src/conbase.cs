@@ -330,6 +330,32 @@ namespace Gestion_Stagiaire
 
         }
         /// <summary>
+        /// Gives the named station a new manager, given by ID number as in `ajouterStation`.
+        /// </summary>
+        public void modifierStation(string nom, string resp)
+        {
+            con.Open();
+            string requete = "UPDATE station SET responssable = @responssable WHERE nom = @nom";
+            MySqlCommand comm = new MySqlCommand(requete, con);
+            comm.Parameters.AddWithValue("@responssable", getPersonnelId(resp));
+            comm.Parameters.AddWithValue("@nom", nom);
+            comm.ExecuteNonQuery();
+            con.Close();
+        }
+        /// <summary>
+        /// Service counterpart of `modifierStation`, matched by name like `chargerResponssableServ`.
+        /// </summary>
+        public void modifierService(string nom, string resp)
+        {
+            con.Open();
+            string requete = "UPDATE service SET responssable = @responssable WHERE nom = @nom";
+            MySqlCommand comm = new MySqlCommand(requete, con);
+            comm.Parameters.AddWithValue("@responssable", getPersonnelId(resp));
+            comm.Parameters.AddWithValue("@nom", nom);
+            comm.ExecuteNonQuery();
+            con.Close();
+        }
+        /// <summary>
         /// Lists active interns only (person etat "En cours"). A person with several contracts
         /// appears once per contract.
         /// </summary>

@@ -1,0 +1,82 @@
+using System;
+using System.Windows.Forms;
+
+namespace Gestion_Stagiaire
+{
+    public partial class Fenpersonnel : Form
+    {
+        /// <summary>
+        /// The grid tb is the Personnel list of the main window, reloaded after each addition.
+        /// </summary>
+        public Fenpersonnel(StagiaireForm gst, DataGridView tb)
+        {
+            tbpersonnel = tb;
+            this.gest = gst;
+            InitializeComponent();
+            // The main window stays disabled while this screen is open. Only the Fermer handler
+            // enables it again, and the control box is hidden, so Fermer is the one way back.
+            gst.Enabled = false;
+            this.cndb = new conbase();
+            this.cndb.connection();
+            cndb.cbstation(this.cbstation);
+            cndb.cbservice(this.cbservice);
+            txtnewmat.Text = cndb.nouveauMatricule(tbpersonnel);
+            this.Dtnaissance_ValueChanged(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Empties the fields for the next employee; station, service and dates are kept.
+        /// </summary>
+        private void effacerFormulaire()
+        {
+            txtnewnom.Clear();
+            txtnewprenom.Clear();
+            txtnewlieu.Clear();
+            txtnewemail.Clear();
+            txtnewtel.Clear();
+            cbsex.SelectedIndex = -1;
+            txtgenre.Clear();
+            txtpost.Clear();
+            txtsalaire.Clear();
+        }
+
+        /// <summary>
+        /// The contract of an employee ends at retirement: the end date is the birth date moved
+        /// on by the main window's CalculerRetraite.
+        /// </summary>
+        private void Dtnaissance_ValueChanged(object sender, EventArgs e)
+        {
+            dtfin.Value = dtnaissance.Value;
+            this.gest.CalculerRetraite(dtfin);
+        }
+
+        private void Btajouter_Click(object sender, EventArgs e)
+        {
+            if (txtnewnom.Text == "")
+            {
+                MessageBox.Show("Entrer le nom du Personnel", "Ajout", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else
+            {
+                // Nom and Prenom are stored as one name, which the profile splits back.
+                cndb.ajouterPersonnel(txtnewmat.Text, txtnewnom.Text + " " + txtnewprenom.Text, dtnaissance, txtnewlieu.Text, txtnewtel.Text, txtnewemail.Text, cbsex.Text, txtgenre.Text, txtpost.Text, txtsalaire.Text, dtdebut, dtfin, cbstation.Text, cbservice.Text);
+                MessageBox.Show("Nouveau Personnel Ajouté", "Ajouter Personnel", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.cndb.afficherListePersonnel(tbpersonnel);
+                this.gest.actualiserStatistique();
+                this.gest.actualiserDiagramme();
+                this.effacerFormulaire();
+                txtnewmat.Text = cndb.nouveauMatricule(tbpersonnel);
+            }
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            this.gest.Enabled = true;
+            this.Hide();
+        }
+
+        private StagiaireForm gest;
+        private conbase cndb;
+        private DataGridView tbpersonnel;
+    }
+}
