@@ -1,0 +1,93 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Gestion_Stagiaire.Tests
+{
+    public class ProfilTests : Outils
+    {
+        /// <summary>Double-clicks a row of a grid of the main window.</summary>
+        static void DoubleCliquer(StagiaireForm principale, string grille, int ligne, string evenement, EventArgs args)
+        {
+            var tb = Champ<DataGridView>(principale, grille);
+            tb.CurrentCell = tb.Rows[ligne].Cells[0];
+            typeof(DataGridView).GetMethod(evenement, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { args.GetType() }, null).Invoke(tb, new object[] { args });
+        }
+
+        [Fact]
+        public void LeProfilDuPersonnelSupprimeLEmploye()
+        {
+            Entreprise(out int station, out int service);
+            int id = Personne("001GS2026", "Zongo Paul", "employe", station, service, 2000);
+            var principale = Principale("pagePersonnel");
+            DoubleCliquer(principale, "tbpersonnel", 1, "OnCellMouseDoubleClick", new DataGridViewCellMouseEventArgs(0, 0, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)));
+            var profil = Application.OpenForms.OfType<FenProfilPersonnel>().Single();
+            profil.Show();
+            Assert.Equal(new[] { "001GS2026", "Zongo", "Paul ", "Comptable", "2000", "Ouaga", "Paie" },
+                new[] { "txtnewmat", "txtnewnom", "txtnewprenom", "txtpost", "txtsalaire", "txtstation", "txtservice" }.Select(c => Champ<Control>(profil, c).Text));
+
+            Assert.Contains("Pesonnel supprimé", Cliquer(profil, "metroButton1", DialogResult.Yes));
+
+            Assert.Equal("interompu|interompu", Lire("SELECT CONCAT_WS('|', E.etat, P.etat) FROM employe E, personnel P WHERE E.personnel = P.id_personnel AND P.id_personnel = @0", id));
+            Assert.Equal(new[] { "000GS2026" }, Lignes(principale, "tbpersonnel"));
+            Assert.Equal("", Champ<Control>(profil, "txtnewmat").Text);
+            Cliquer(profil, "button1");
+            Assert.True(principale.Enabled);
+            Assert.Equal("1", principale.nbEmploye.Text);
+            Assert.Equal("1000", principale.mtPaye.Text);
+        }
+
+        [Fact]
+        public void LeProfilDuStagiaireSOuvreParDoubleClic()
+        {
+            Entreprise(out int station, out int service);
+            Personne("001GS2026", "Traore Mariam Awa", "stagiaire", station, service);
+            Lire("UPDATE stagiaire SET objet = 'Audit'");
+            var principale = Principale("metroTabPage2");
+
+            DoubleCliquer(principale, "tbstagiaire", 0, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0));
+
+            var profil = Application.OpenForms.OfType<FenProfilStagiaire>().Single();
+            Assert.False(principale.Enabled);
+            Assert.Equal(new[] { "001GS2026", "Traore", "Mariam Awa ", "Homme", "Bobo", "Ouaga", "Paie", "Audit", "En cours", new DateTime(2040, 5, 17).ToString() },
+                new[] { "txtnewmat", "txtnewnom", "txtnewprenom", "txtsex", "txtnewlieu", "txtstation", "txtservice", "txtobjet", "txtetat", "datefin" }.Select(c => Champ<Control>(profil, c).Text));
+        }
+
+        [Fact]
+        public void LeStagiaireSupprimeQuitteLaListeEtLeCompte()
+        {
+            Entreprise(out int station, out int service);
+            int id = Personne("001GS2026", "Traore Mariam", "stagiaire", station, service);
+            Personne("002GS2026", "Sanou Ali", "stagiaire", station, service);
+            var principale = Principale("metroTabPage2");
+            var profil = Ouvrir<FenProfilStagiaire>(principale, "metroButton7");
+            profil.Show();
+            Saisir(profil, "txtnewmat", "001GS2026");
+
+            Assert.Equal(new[] { "Voulez vous vraiment supprimer se stagiaire ?", "Stagiaire supprimé" }, Cliquer(profil, "metroButton1", DialogResult.Yes));
+
+            Assert.Equal("interompu|interompu", Lire("SELECT CONCAT_WS('|', S.etat, P.etat) FROM stagiaire S, personnel P WHERE S.personnel = P.id_personnel AND P.id_personnel = @0", id));
+            Assert.Equal(new[] { "002GS2026" }, Lignes(principale, "tbstagiaire"));
+            Cliquer(profil, "button1");
+            Assert.True(principale.Enabled);
+            Assert.Equal("1", principale.nbStagiaire.Text);
+            Assert.Equal("2", principale.nbPersonnel.Text);
+            Assert.Equal(new[] { 1.0, 1.0 }, principale.chart.Series["Personne"].Points.Select(p => p.YValues[0]));
+        }
+
+        [Fact]
+        public void UnMatriculeInconnuEstRefuse()
+        {
+            var principale = Principale("metroTabPage2");
+            var profil = Ouvrir<FenProfilStagiaire>(principale, "metroButton7");
+            profil.Show();
+
+            Assert.Equal(new[] { "Entrer le matricule du Stagiaire" }, Cliquer(profil, "btrechercher"));
+            Saisir(profil, "txtnewmat", "999GS2026");
+            Assert.Equal(new[] { "Le Matricule 999GS2026 n'est pas valide !!!" }, Cliquer(profil, "btrechercher"));
+            Assert.Equal(new[] { "Echec de suppression\nMatricule invalide" }, Cliquer(profil, "metroButton1", DialogResult.Yes));
+        }
+    }
+}
