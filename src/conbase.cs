@@ -362,7 +362,9 @@ namespace Gestion_Stagiaire
         public void afficherListeStagiaire(DataGridView tabl)
         {
             // Clears the columns so the bound table's columns replace those of whatever was shown
-            // before.
+            // before. The current cell is let go first: Mono's grid fails clearing columns while a
+            // clicked row is still current.
+            tabl.CurrentCell = null;
             tabl.Columns.Clear();
             con.Open();
             string sreq = "SELECT p.cnib CNIB,p.nom Nom_et_Prenom, st.nom, se.nom " +
@@ -380,6 +382,7 @@ namespace Gestion_Stagiaire
         }
         public void afficherListeService(DataGridView tabl)
         {
+            tabl.CurrentCell = null;
             tabl.Columns.Clear();
             con.Open();
             string sreq = "SELECT S.nom Service,st.nom Station, p.nom Responssable " + 
@@ -398,6 +401,7 @@ namespace Gestion_Stagiaire
         /// </summary>
         public void afficherListeServiceMod(DataGridView tabl)
         {
+            tabl.CurrentCell = null;
             tabl.Columns.Clear();
             con.Open();
             string sreq = "SELECT S.nom Service, p.nom Responssable " +
@@ -415,6 +419,7 @@ namespace Gestion_Stagiaire
         /// </summary>
         public void afficherListeStation(DataGridView tabl)
         {
+            tabl.CurrentCell = null;
             tabl.Columns.Clear();
             con.Open();
             string sreq = "SELECT S.nom Station,S.localite Localite,p.nom Responssable " +
@@ -429,6 +434,7 @@ namespace Gestion_Stagiaire
         }
         public void afficherListeStationMod(DataGridView tabl)
         {
+            tabl.CurrentCell = null;
             tabl.Columns.Clear();
             con.Open();
             string sreq = "SELECT S.nom Station,S.localite Localite, p.nom Responssable" +
@@ -443,6 +449,7 @@ namespace Gestion_Stagiaire
         }
         public void afficherListePersonnel(DataGridView tabl)
         {
+            tabl.CurrentCell = null;
             tabl.Columns.Clear();
             con.Open();
             string sreq = "SELECT p.cnib CNIB,p.nom Nom_et_Prenom, st.nom Station, se.nom Service" +
@@ -464,6 +471,7 @@ namespace Gestion_Stagiaire
         /// </summary>
         public void afficherListeAcc(DataGridView tabl)
         {
+            tabl.CurrentCell = null;
             tabl.Columns.Clear();
             con.Open();
             string sreq = "SELECT p.cnib CNIB,p.nom Nom_et_Prenom, st.nom, se.nom " +

@@ -34,6 +34,8 @@ namespace Gestion_Stagiaire.Tests
             Entreprise(out int station, out int service);
             Personne("002GS2026", "Traore Mariam", "stagiaire", station, service);
             var principale = Principale("metroTabPage1");
+            // A row clicked first: the reload must let go of it.
+            CliquerLigne(Champ<DataGridView>(principale, "tbAcc"), 0);
 
             Cliquer(principale, "btlstagiaire");
             Assert.Equal(new[] { "002GS2026" }, Lignes(principale, "tbAcc"));

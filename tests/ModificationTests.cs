@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MetroFramework.Controls;
 using Xunit;
@@ -17,7 +16,7 @@ namespace Gestion_Stagiaire.Tests
             var fenetre = Ouvrir<T>(Principale(onglet), bouton);
             fenetre.Show();
             var tb = Champ<DataGridView>(fenetre, grille);
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tb, new object[] { new DataGridViewCellEventArgs(0, 0) });
+            CliquerLigne(tb, 0);
             Assert.Equal(new[] { "Kabore", "000GS2026" }, new[] { Champ<MetroLabel>(fenetre, "lbnom").Text, Champ<Control>(fenetre, "txtresp").Text });
             Saisir(fenetre, "txtresp", "001GS2026");
             Cliquer(fenetre, "btrechercher");

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -104,6 +105,18 @@ namespace Gestion_Stagiaire.Tests
         protected static List<string> Lignes(object fenetre, string grille)
         {
             return Champ<DataGridView>(fenetre, grille).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value.ToString()).ToList();
+        }
+
+        /// <summary>Presses and releases the mouse on the first cell of a row of a grid.</summary>
+        protected static MouseEventArgs CliquerLigne(DataGridView grille, int ligne)
+        {
+            Rectangle cellule = grille.GetCellDisplayRectangle(0, ligne, false);
+            var clic = new MouseEventArgs(MouseButtons.Left, 1, cellule.X + 5, cellule.Y + 5, 0);
+            foreach (string evenement in new[] { "OnMouseDown", "OnMouseUp" })
+            {
+                typeof(DataGridView).GetMethod(evenement, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grille, new object[] { clic });
+            }
+            return clic;
         }
 
         /// <summary>Shows the main window on the given tab, as a user finds it.</summary>

@@ -9,11 +9,11 @@ namespace Gestion_Stagiaire.Tests
     public class ProfilTests : Outils
     {
         /// <summary>Double-clicks a row of a grid of the main window.</summary>
-        static void DoubleCliquer(StagiaireForm principale, string grille, int ligne, string evenement, EventArgs args)
+        static void DoubleCliquer(StagiaireForm principale, string grille, int ligne)
         {
             var tb = Champ<DataGridView>(principale, grille);
-            tb.CurrentCell = tb.Rows[ligne].Cells[0];
-            typeof(DataGridView).GetMethod(evenement, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { args.GetType() }, null).Invoke(tb, new object[] { args });
+            MouseEventArgs clic = CliquerLigne(tb, ligne);
+            typeof(DataGridView).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tb, new object[] { clic });
         }
 
         [Fact]
@@ -22,7 +22,7 @@ namespace Gestion_Stagiaire.Tests
             Entreprise(out int station, out int service);
             int id = Personne("001GS2026", "Zongo Paul", "employe", station, service, 2000);
             var principale = Principale("pagePersonnel");
-            DoubleCliquer(principale, "tbpersonnel", 1, "OnCellMouseDoubleClick", new DataGridViewCellMouseEventArgs(0, 0, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)));
+            DoubleCliquer(principale, "tbpersonnel", 1);
             var profil = Application.OpenForms.OfType<FenProfilPersonnel>().Single();
             profil.Show();
             Assert.Equal(new[] { "001GS2026", "Zongo", "Paul ", "Comptable", "2000", "Ouaga", "Paie" },
@@ -47,7 +47,7 @@ namespace Gestion_Stagiaire.Tests
             Lire("UPDATE stagiaire SET objet = 'Audit'");
             var principale = Principale("metroTabPage2");
 
-            DoubleCliquer(principale, "tbstagiaire", 0, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0));
+            DoubleCliquer(principale, "tbstagiaire", 0);
 
             var profil = Application.OpenForms.OfType<FenProfilStagiaire>().Single();
             Assert.False(principale.Enabled);
