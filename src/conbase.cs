@@ -471,7 +471,6 @@ namespace Gestion_Stagiaire
         /// </summary>
         public void afficherListeAcc(DataGridView tabl)
         {
-            tabl.CurrentCell = null;
             tabl.Columns.Clear();
             con.Open();
             string sreq = "SELECT p.cnib CNIB,p.nom Nom_et_Prenom, st.nom, se.nom " +
