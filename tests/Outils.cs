@@ -35,7 +35,7 @@ namespace Gestion_Stagiaire.Tests
             }
         }
 
-        static long Executer(string sql, params object[] valeurs)
+        protected static long Executer(string sql, params object[] valeurs)
         {
             using (var con = new MySqlConnection(Connexion))
             {

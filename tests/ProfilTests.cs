@@ -44,7 +44,7 @@ namespace Gestion_Stagiaire.Tests
         {
             Entreprise(out int station, out int service);
             Personne("001GS2026", "Traore Mariam Awa", "stagiaire", station, service);
-            Lire("UPDATE stagiaire SET objet = 'Audit'");
+            Executer("UPDATE stagiaire SET objet = 'Audit'");
             var principale = Principale("metroTabPage2");
 
             DoubleCliquer(principale, "tbstagiaire", 0);
