@@ -35,7 +35,8 @@ namespace Gestion_Stagiaire.Tests
             }
         }
 
-        protected static long Executer(string sql, params object[] valeurs)
+        /// <summary>Runs sql with valeurs as @0, @1, ... on a connection of its own.</summary>
+        static T Commande<T>(string sql, object[] valeurs, Func<MySqlCommand, T> executer)
         {
             using (var con = new MySqlConnection(Connexion))
             {
@@ -45,9 +46,13 @@ namespace Gestion_Stagiaire.Tests
                 {
                     comm.Parameters.AddWithValue("@" + i, valeurs[i]);
                 }
-                comm.ExecuteNonQuery();
-                return comm.LastInsertedId;
+                return executer(comm);
             }
+        }
+
+        protected static long Executer(string sql, params object[] valeurs)
+        {
+            return Commande(sql, valeurs, comm => { comm.ExecuteNonQuery(); return comm.LastInsertedId; });
         }
 
         /// <summary>Inserts a row from the properties of an anonymous object; returns its id.</summary>
@@ -61,16 +66,7 @@ namespace Gestion_Stagiaire.Tests
 
         protected static string Lire(string sql, params object[] valeurs)
         {
-            using (var con = new MySqlConnection(Connexion))
-            {
-                con.Open();
-                var comm = new MySqlCommand(sql, con);
-                for (int i = 0; i < valeurs.Length; i++)
-                {
-                    comm.Parameters.AddWithValue("@" + i, valeurs[i]);
-                }
-                return Convert.ToString(comm.ExecuteScalar());
-            }
+            return Commande(sql, valeurs, comm => Convert.ToString(comm.ExecuteScalar()));
         }
 
         /// <summary>A person with a contract and an employe or stagiaire row; returns id_personnel.</summary>
