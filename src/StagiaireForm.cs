@@ -452,6 +452,7 @@ namespace Gestion_Stagiaire
 		{
 			DataGridViewCellStyle styleEntete = new DataGridViewCellStyle();
 			DataGridViewCellStyle styleLignes = new DataGridViewCellStyle();
+			grille.AllowUserToAddRows = false;
 			grille.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			grille.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
 			grille.BackgroundColor = SystemColors.Window;
@@ -461,6 +462,7 @@ namespace Gestion_Stagiaire
 			grille.Location = location;
 			grille.MultiSelect = false;
 			grille.Name = nom;
+			grille.ReadOnly = true;
 			styleEntete.Alignment = DataGridViewContentAlignment.MiddleLeft;
 			styleEntete.BackColor = SystemColors.Control;
 			styleEntete.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);

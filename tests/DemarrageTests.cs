@@ -40,6 +40,8 @@ namespace Gestion_Stagiaire.Tests
             Cliquer(principale, "btlstagiaire");
             Assert.Equal(new[] { "002GS2026" }, Lignes(principale, "tbAcc"));
             Assert.Equal("Liste des Stagiaires", Champ<Label>(principale, "titre").Text);
+            // Then just below the last row.
+            CliquerLigne(Champ<DataGridView>(principale, "tbAcc"), 0, true);
             Cliquer(principale, "metroButton3");
             Assert.Equal(new[] { "Paie" }, Lignes(principale, "tbAcc"));
             Cliquer(principale, "metroButton1");

@@ -103,11 +103,11 @@ namespace Gestion_Stagiaire.Tests
             return Champ<DataGridView>(fenetre, grille).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value.ToString()).ToList();
         }
 
-        /// <summary>Presses and releases the mouse on the first cell of a row of a grid.</summary>
-        protected static MouseEventArgs CliquerLigne(DataGridView grille, int ligne)
+        /// <summary>Presses and releases the mouse on the first cell of a row of a grid, or just below it.</summary>
+        protected static MouseEventArgs CliquerLigne(DataGridView grille, int ligne, bool dessous = false)
         {
             Rectangle cellule = grille.GetCellDisplayRectangle(0, ligne, false);
-            var clic = new MouseEventArgs(MouseButtons.Left, 1, cellule.X + 5, cellule.Y + 5, 0);
+            var clic = new MouseEventArgs(MouseButtons.Left, 1, cellule.X + 5, dessous ? cellule.Bottom + 5 : cellule.Y + 5, 0);
             foreach (string evenement in new[] { "OnMouseDown", "OnMouseUp" })
             {
                 typeof(DataGridView).GetMethod(evenement, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grille, new object[] { clic });

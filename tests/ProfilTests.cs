@@ -8,12 +8,14 @@ namespace Gestion_Stagiaire.Tests
 {
     public class ProfilTests : Outils
     {
-        /// <summary>Double-clicks a row of a grid of the main window.</summary>
+        /// <summary>Clicks a row of a grid of the main window, then double-clicks it.</summary>
         static void DoubleCliquer(StagiaireForm principale, string grille, int ligne)
         {
             var tb = Champ<DataGridView>(principale, grille);
+            CliquerLigne(tb, ligne);
             MouseEventArgs clic = CliquerLigne(tb, ligne);
-            typeof(DataGridView).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tb, new object[] { clic });
+            // The double-click reaches the control under the mouse: an edit box, if a click opened one.
+            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tb.GetChildAtPoint(clic.Location) ?? tb, new object[] { clic });
         }
 
         [Fact]
