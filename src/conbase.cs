@@ -362,9 +362,7 @@ namespace Gestion_Stagiaire
         public void afficherListeStagiaire(DataGridView tabl)
         {
             // Clears the columns so the bound table's columns replace those of whatever was shown
-            // before. The current cell is let go first: Mono's grid fails clearing columns while a
-            // clicked row is still current.
-            tabl.CurrentCell = null;
+            // before.
             tabl.Columns.Clear();
             con.Open();
             string sreq = "SELECT p.cnib CNIB,p.nom Nom_et_Prenom, st.nom, se.nom " +
@@ -382,7 +380,6 @@ namespace Gestion_Stagiaire
         }
         public void afficherListeService(DataGridView tabl)
         {
-            tabl.CurrentCell = null;
             tabl.Columns.Clear();
             con.Open();
             string sreq = "SELECT S.nom Service,st.nom Station, p.nom Responssable " + 
@@ -401,7 +398,6 @@ namespace Gestion_Stagiaire
         /// </summary>
         public void afficherListeServiceMod(DataGridView tabl)
         {
-            tabl.CurrentCell = null;
             tabl.Columns.Clear();
             con.Open();
             string sreq = "SELECT S.nom Service, p.nom Responssable " +
@@ -419,7 +415,6 @@ namespace Gestion_Stagiaire
         /// </summary>
         public void afficherListeStation(DataGridView tabl)
         {
-            tabl.CurrentCell = null;
             tabl.Columns.Clear();
             con.Open();
             string sreq = "SELECT S.nom Station,S.localite Localite,p.nom Responssable " +
@@ -434,7 +429,6 @@ namespace Gestion_Stagiaire
         }
         public void afficherListeStationMod(DataGridView tabl)
         {
-            tabl.CurrentCell = null;
             tabl.Columns.Clear();
             con.Open();
             string sreq = "SELECT S.nom Station,S.localite Localite, p.nom Responssable" +
@@ -449,7 +443,6 @@ namespace Gestion_Stagiaire
         }
         public void afficherListePersonnel(DataGridView tabl)
         {
-            tabl.CurrentCell = null;
             tabl.Columns.Clear();
             con.Open();
             string sreq = "SELECT p.cnib CNIB,p.nom Nom_et_Prenom, st.nom Station, se.nom Service" +

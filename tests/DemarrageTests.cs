@@ -34,7 +34,7 @@ namespace Gestion_Stagiaire.Tests
             Entreprise(out int station, out int service);
             Personne("002GS2026", "Traore Mariam", "stagiaire", station, service);
             var principale = Principale("metroTabPage1");
-            // A row clicked first: the reload must let go of it.
+            // A row clicked first: the reload must not fail on it.
             CliquerLigne(Champ<DataGridView>(principale, "tbAcc"), 0);
 
             Cliquer(principale, "btlstagiaire");
