@@ -86,8 +86,8 @@ namespace Gestion_Stagiaire
         /// <summary>
         /// Builds the next ID number from the row count of personnel plus "GS" and the current
         /// year. Examples: 7 rows gives "007GS" + year, 42 gives "042", 123 gives "123", 0 gives
-        /// "000". Numbers are unique only while rows are never deleted, and the count is read
-        /// without a lock.
+        /// "000", 1000 gives "1000". Numbers are unique only while rows are never deleted, and the
+        /// count is read without a lock.
         /// </summary>
         public string nouveauMatricule(DataGridView tabl)
         {
@@ -102,6 +102,10 @@ namespace Gestion_Stagiaire
             {
                 // Left-pads to three characters: "000".Substring(2) is "0", plus "42" gives "042".
                 matricule = matricule.Substring(nbre.Length) + nbre;
+            }
+            else
+            {
+                matricule = nbre;
             }
             con.Close();
             matricule += "GS";

@@ -65,6 +65,8 @@ namespace Gestion_Stagiaire.Tests
                 Inserer("personnel", new { cnib = "x" + i });
             }
             Assert.Equal("012GS" + annee, cndb.nouveauMatricule(null));
+            Executer("INSERT INTO personnel(cnib) SELECT seq FROM seq_1_to_988");
+            Assert.Equal("1000GS" + annee, cndb.nouveauMatricule(null));
         }
 
         [Fact]
