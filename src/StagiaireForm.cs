@@ -352,25 +352,35 @@ namespace Gestion_Stagiaire
 		}
 
 		/// <summary>
-		/// This needs a current row whose first cell is not null. The grid is full-row,
-		/// single-select, so CurrentRow is the clicked row.
+		/// Opens the profile of the double-clicked row; a double-click on a column header
+		/// (row index -1) opens nothing.
 		/// </summary>
 		private void Tbpersonnel_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
+			if (e.RowIndex < 0)
+			{
+				return;
+			}
 			// matricule must be set before the profile window is constructed, so the window is
 			// built after it holds the clicked row's key.
-			matricule = tbpersonnel.CurrentRow.Cells[0].Value.ToString();
+			matricule = tbpersonnel.Rows[e.RowIndex].Cells[0].Value.ToString();
 			FenProfilPersonnel affper = new FenProfilPersonnel(this, 1, tbpersonnel);
 			affper.Show();
 		}
 
 		/// <summary>
 		/// This is wired to MouseDoubleClick, not CellMouseDoubleClick. It fires on a double-click
-		/// anywhere in the grid, including headers, and then reads whatever row is current.
+		/// anywhere in the grid, so the row under the mouse is looked up; on a header or below the
+		/// last row there is none and nothing opens.
 		/// </summary>
 		private void Tbstagiaire_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
-			matricule = tbstagiaire.CurrentRow.Cells[0].Value.ToString();
+			int ligne = tbstagiaire.HitTest(e.X, e.Y).RowIndex;
+			if (ligne < 0)
+			{
+				return;
+			}
+			matricule = tbstagiaire.Rows[ligne].Cells[0].Value.ToString();
 			FenProfilStagiaire affstg = new FenProfilStagiaire(this, 1, this.tbstagiaire);
 			affstg.Show();
 

@@ -80,6 +80,26 @@ namespace Gestion_Stagiaire.Tests
         }
 
         [Fact]
+        public void UnDoubleClicHorsDesLignesNOuvreAucunProfil()
+        {
+            Entreprise(out int station, out int service);
+            Personne("001GS2026", "Zongo Paul", "employe", station, service);
+            var principale = Principale("metroTabPage2");
+
+            // The intern grid is empty.
+            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Champ<DataGridView>(principale, "tbstagiaire"), new object[] { new MouseEventArgs(MouseButtons.Left, 2, 50, 50, 0) });
+            // The second employee's row is current when a column header is double-clicked. Mono's
+            // grid raises no cell event for a header, so the handler gets the event .NET raises.
+            Champ<TabControl>(principale, "page").SelectedTab = Champ<TabPage>(principale, "pagePersonnel");
+            var tb = Champ<DataGridView>(principale, "tbpersonnel");
+            CliquerLigne(tb, 1);
+            typeof(StagiaireForm).GetMethod("Tbpersonnel_CellMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(principale, new object[] { tb, new DataGridViewCellMouseEventArgs(1, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0)) });
+
+            Assert.Single(Application.OpenForms.Cast<Form>());
+            Assert.True(principale.Enabled);
+        }
+
+        [Fact]
         public void UnMatriculeInconnuEstRefuse()
         {
             var principale = Principale("metroTabPage2");
