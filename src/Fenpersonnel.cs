@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using MySql.Data.MySqlClient;
 
 namespace Gestion_Stagiaire
 {
@@ -59,7 +60,17 @@ namespace Gestion_Stagiaire
             else
             {
                 // Nom and Prenom are stored as one name, which the profile splits back.
-                cndb.ajouterPersonnel(txtnewmat.Text, txtnewnom.Text + " " + txtnewprenom.Text, dtnaissance, txtnewlieu.Text, txtnewtel.Text, txtnewemail.Text, cbsex.Text, txtgenre.Text, txtpost.Text, txtsalaire.Text, dtdebut, dtfin, cbstation.Text, cbservice.Text);
+                // The database refuses a value it cannot store, such as an empty or non-numeric
+                // salary: the user is told and can correct the form.
+                try
+                {
+                    cndb.ajouterPersonnel(txtnewmat.Text, txtnewnom.Text + " " + txtnewprenom.Text, dtnaissance, txtnewlieu.Text, txtnewtel.Text, txtnewemail.Text, cbsex.Text, txtgenre.Text, txtpost.Text, txtsalaire.Text, dtdebut, dtfin, cbstation.Text, cbservice.Text);
+                }
+                catch (MySqlException ex)
+                {
+                    MessageBox.Show("Echec de l'ajout \n" + ex.Message, "Ajout", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 MessageBox.Show("Nouveau Personnel Ajouté", "Ajouter Personnel", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.cndb.afficherListePersonnel(tbpersonnel);
                 this.gest.actualiserStatistique();

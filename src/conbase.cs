@@ -122,39 +122,44 @@ namespace Gestion_Stagiaire
             // `con` stays open across the station and service lookups below. Those use `conn`,
             // which is why they can run at this point.
             con.Open();
-            string requete = "INSERT INTO personnel(nom,cnib,sex,date_naissance,lieu_naissance,tel,email,contrat,service,station,etat) VALUES (@nom,@cnib,@sex,@date_naissance,@lieu_naissance,@tel,@email,@contrat,@service,@station,@etat)";
-            MySqlCommand comm = new MySqlCommand(requete, con);
-            comm.Parameters.AddWithValue("@cnib", mat.Trim());
-            comm.Parameters.AddWithValue("@nom", txtnom.Trim());
-            comm.Parameters.AddWithValue("@date_naissance", txtdatnais.Value.Date);
-            comm.Parameters.AddWithValue("@lieu_naissance", txtlieu.Trim());
-            comm.Parameters.AddWithValue("@tel", txttel.Trim());
-            comm.Parameters.AddWithValue("@email", txtemail.Trim());
-            comm.Parameters.AddWithValue("@sex", cbsex.Trim());
-            // A contract id of 1 is stored for now. `assignerContrat` replaces it once the real
-            // contract exists.
-            comm.Parameters.AddWithValue("@contrat", 1);
-            // The service is looked up by name within the chosen station, so two stations can
-            // share a service name.
-            comm.Parameters.AddWithValue("@service", getServiceId(service, getStationId(station)));
-            comm.Parameters.AddWithValue("@station", getStationId(station));
-            comm.Parameters.AddWithValue("@etat", "En cours");
-            comm.ExecuteNonQuery();
-            comm.Parameters.Clear();
-
-            // The ID number is the lookup key here, so it is expected to be unique in personnel.
-            // The insert above trims it; this lookup does not, so an ID number with surrounding
-            // spaces is not found again and 0 is returned.
-            string sreq = "SELECT id_personnel FROM personnel WHERE cnib = @cnib";
-            MySqlCommand commd = new MySqlCommand(sreq, con);
-            commd.Parameters.AddWithValue("@cnib", mat);
-            MySqlDataReader rd = commd.ExecuteReader();
-            if (rd.Read())
+            try
             {
-                retour = int.Parse(rd["id_personnel"].ToString()); 
-            }
+                string requete = "INSERT INTO personnel(nom,cnib,sex,date_naissance,lieu_naissance,tel,email,contrat,service,station,etat) VALUES (@nom,@cnib,@sex,@date_naissance,@lieu_naissance,@tel,@email,@contrat,@service,@station,@etat)";
+                MySqlCommand comm = new MySqlCommand(requete, con);
+                comm.Parameters.AddWithValue("@cnib", mat.Trim());
+                comm.Parameters.AddWithValue("@nom", txtnom.Trim());
+                comm.Parameters.AddWithValue("@date_naissance", txtdatnais.Value.Date);
+                comm.Parameters.AddWithValue("@lieu_naissance", txtlieu.Trim());
+                comm.Parameters.AddWithValue("@tel", txttel.Trim());
+                comm.Parameters.AddWithValue("@email", txtemail.Trim());
+                comm.Parameters.AddWithValue("@sex", cbsex.Trim());
+                // A contract id of 1 is stored for now. `assignerContrat` replaces it once the real
+                // contract exists.
+                comm.Parameters.AddWithValue("@contrat", 1);
+                // The service is looked up by name within the chosen station, so two stations can
+                // share a service name.
+                comm.Parameters.AddWithValue("@service", getServiceId(service, getStationId(station)));
+                comm.Parameters.AddWithValue("@station", getStationId(station));
+                comm.Parameters.AddWithValue("@etat", "En cours");
+                comm.ExecuteNonQuery();
+                comm.Parameters.Clear();
 
-            con.Close();
+                // The ID number is the lookup key here, so it is expected to be unique in personnel.
+                // The insert above trims it; this lookup does not, so an ID number with surrounding
+                // spaces is not found again and 0 is returned.
+                string sreq = "SELECT id_personnel FROM personnel WHERE cnib = @cnib";
+                MySqlCommand commd = new MySqlCommand(sreq, con);
+                commd.Parameters.AddWithValue("@cnib", mat);
+                MySqlDataReader rd = commd.ExecuteReader();
+                if (rd.Read())
+                {
+                    retour = int.Parse(rd["id_personnel"].ToString()); 
+                }
+            }
+            finally
+            {
+                con.Close();
+            }
             return retour;
         }
         /// <summary>
@@ -166,28 +171,34 @@ namespace Gestion_Stagiaire
         {
             int retour = 0;
             con.Open();
-            string requete = "INSERT INTO contrat(personnel,genre,post,salaire,date_debut,date_fin,station,service,entreprise) VALUES(@personnel,@genre,@post,@salaire,@date_debut,@date_fin,@station,@service,@entreprise)";
-                MySqlCommand comm = new MySqlCommand(requete, con);
-                comm.Parameters.AddWithValue("@personnel", pers);
-            comm.Parameters.AddWithValue("@genre", genre);
-            comm.Parameters.AddWithValue("@post", post);
-            comm.Parameters.AddWithValue("@salaire", salaire);
-            comm.Parameters.AddWithValue("@date_debut", dtdebut.Value.Date);
-            comm.Parameters.AddWithValue("@date_fin", dtfin.Value.Date);
-            comm.Parameters.AddWithValue("@station", station);
-            comm.Parameters.AddWithValue("@service", service);
-            comm.Parameters.AddWithValue("@entreprise", entreprise);
-            comm.ExecuteNonQuery();
-            comm.Parameters.Clear();
-
-            string sreq = "SELECT id_contrat FROM contrat WHERE personnel = '" + pers + "'";
-            MySqlCommand commd = new MySqlCommand(sreq, con);
-            MySqlDataReader rd = commd.ExecuteReader();
-            if (rd.Read())
+            try
             {
-                retour = int.Parse(rd["id_contrat"].ToString());
+                string requete = "INSERT INTO contrat(personnel,genre,post,salaire,date_debut,date_fin,station,service,entreprise) VALUES(@personnel,@genre,@post,@salaire,@date_debut,@date_fin,@station,@service,@entreprise)";
+                    MySqlCommand comm = new MySqlCommand(requete, con);
+                    comm.Parameters.AddWithValue("@personnel", pers);
+                comm.Parameters.AddWithValue("@genre", genre);
+                comm.Parameters.AddWithValue("@post", post);
+                comm.Parameters.AddWithValue("@salaire", salaire);
+                comm.Parameters.AddWithValue("@date_debut", dtdebut.Value.Date);
+                comm.Parameters.AddWithValue("@date_fin", dtfin.Value.Date);
+                comm.Parameters.AddWithValue("@station", station);
+                comm.Parameters.AddWithValue("@service", service);
+                comm.Parameters.AddWithValue("@entreprise", entreprise);
+                comm.ExecuteNonQuery();
+                comm.Parameters.Clear();
+
+                string sreq = "SELECT id_contrat FROM contrat WHERE personnel = '" + pers + "'";
+                MySqlCommand commd = new MySqlCommand(sreq, con);
+                MySqlDataReader rd = commd.ExecuteReader();
+                if (rd.Read())
+                {
+                    retour = int.Parse(rd["id_contrat"].ToString());
+                }
             }
-            con.Close();
+            finally
+            {
+                con.Close();
+            }
             return retour;
         }
         /// <summary>
@@ -276,7 +287,7 @@ namespace Gestion_Stagiaire
         public void ajouterStagiaire(string mat, string txtnom, DateTimePicker txtdatnais, string txtlieu, string txttel, string txtemail, string cbsex, string genre, string post, string salaire, string objet, string etat, DateTimePicker dtdebut, DateTimePicker dtfin, string stat, string serv)
         {
             int perso = nouveauPersonnel(mat, txtnom, txtdatnais, txtlieu, txttel, txtemail, cbsex, stat, serv);
-            int contrat = nouveauContrat(perso, 1, idService(serv),idStation(stat), genre, post, salaire, dtdebut, dtfin);
+            int contrat = nouveauContrat(perso, 1, getServiceId(serv, getStationId(stat)),idStation(stat), genre, post, salaire, dtdebut, dtfin);
             assignerContrat(contrat,perso);
             estStagiaire(perso, 1, objet, etat);
 
@@ -288,7 +299,7 @@ namespace Gestion_Stagiaire
         public void ajouterPersonnel(string mat, string txtnom, DateTimePicker txtdatnais, string txtlieu, string txttel, string txtemail, string cbsex, string genre, string post, string salaire, DateTimePicker dtdebut, DateTimePicker dtfin, string stat, string serv )
         {
             int perso = nouveauPersonnel(mat, txtnom, txtdatnais, txtlieu, txttel, txtemail, cbsex, stat, serv);
-            int contrat = nouveauContrat(perso, 1, idService(serv), idStation(stat), genre, post, salaire, dtdebut, dtfin);
+            int contrat = nouveauContrat(perso, 1, getServiceId(serv, getStationId(stat)), idStation(stat), genre, post, salaire, dtdebut, dtfin);
             assignerContrat(contrat, perso);
             estEnploye(perso);
 

@@ -55,10 +55,14 @@ namespace Gestion_Stagiaire.Tests
         public void UnStagiaireAjouteEstEnregistreEtListe()
         {
             Entreprise(out int station, out int service);
+            // A second station with a service of the same name: the intern goes to this one.
+            int bobo = Inserer("station", new { nom = "Bobo", responssable = 1 });
+            int paie = Inserer("service", new { nom = "Paie", station = bobo, responssable = 1 });
             var principale = Principale("metroTabPage2");
             var fenetre = Ouvrir<fenStagiaire>(principale, "metroButton5");
             fenetre.Show();
             Remplir(fenetre);
+            Champ<ComboBox>(fenetre, "cbstation").SelectedItem = "Bobo";
             Saisir(fenetre, "txtobjet", "Audit des comptes");
             string matricule = Champ<Control>(fenetre, "txtnewmat").Text;
 
@@ -66,10 +70,34 @@ namespace Gestion_Stagiaire.Tests
 
             string id = Lire("SELECT id_personnel FROM personnel WHERE cnib = @0", matricule);
             Assert.Equal("Audit des comptes|En cours", Lire("SELECT CONCAT_WS('|', objet, etat) FROM stagiaire WHERE personnel = @0", id));
-            Assert.Equal("CDD", Lire("SELECT C.genre FROM contrat C, personnel P WHERE P.contrat = C.id_contrat AND C.personnel = @0", id));
+            Assert.Equal("CDD|" + bobo + "|" + paie, Lire("SELECT CONCAT_WS('|', C.genre, C.station, C.service) FROM contrat C, personnel P WHERE P.contrat = C.id_contrat AND C.personnel = @0", id));
             Assert.Equal(new[] { matricule }, Lignes(principale, "tbstagiaire"));
             Assert.Equal("1", principale.nbStagiaire.Text);
             Assert.NotEqual(matricule, Champ<Control>(fenetre, "txtnewmat").Text);
+        }
+
+        [Fact]
+        public void UnAjoutRefuseParLaBaseLaisseLaFenetreUtilisable()
+        {
+            Entreprise(out int station, out int service);
+            var principale = Principale("pagePersonnel");
+            var fenetre = Ouvrir<Fenpersonnel>(principale, "metroButton16");
+            fenetre.Show();
+            Remplir(fenetre);
+            string matricule = Champ<Control>(fenetre, "txtnewmat").Text;
+
+            // Refused first for the person (a phone number too long), then for the contract (no salary).
+            Saisir(fenetre, "txtnewtel", "70 00 00 00 / 76 54 32 10 / 78 11 22 33");
+            Assert.StartsWith("Echec de l'ajout", Assert.Single(Cliquer(fenetre, "btajouter")));
+            Saisir(fenetre, "txtnewtel", "76543210");
+            Saisir(fenetre, "txtsalaire", "");
+            Assert.StartsWith("Echec de l'ajout", Assert.Single(Cliquer(fenetre, "btajouter")));
+            Assert.Equal(matricule, Champ<Control>(fenetre, "txtnewmat").Text);
+            Saisir(fenetre, "txtsalaire", "80000");
+
+            Assert.Equal(new[] { "Nouveau Personnel Ajouté" }, Cliquer(fenetre, "btajouter"));
+            Assert.Equal(new[] { "000GS2026", matricule }, Lignes(principale, "tbpersonnel"));
+            Assert.Equal("2", principale.nbEmploye.Text);
         }
 
         [Fact]
