@@ -25,6 +25,7 @@ namespace Gestion_Stagiaire
             {
                 service = tbservice.Rows[e.RowIndex].Cells["Service"].Value.ToString();
                 cndb.chargerResponssableServ(service, tbservice.Rows[e.RowIndex].Cells["Responssable"].Value.ToString(), lbnom, lbprenom, lbdate, lblieu, lbcontact, txtresp);
+                ancien = txtresp.Text;
             }
         }
 
@@ -41,7 +42,8 @@ namespace Gestion_Stagiaire
             }
             else
             {
-                cndb.modifierService(service, txtresp.Text);
+                cndb.modifierService(service, ancien, txtresp.Text);
+                ancien = txtresp.Text;
                 cndb.afficherListeServiceMod(tbservice);
                 MessageBox.Show("Responssable du service modifié", "Modifier Service", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -56,5 +58,7 @@ namespace Gestion_Stagiaire
         private StagiaireForm gest;
         private conbase cndb;
         private string service = "";
+        // ID number of the chosen service's manager, which tells apart services of the same name.
+        private string ancien = "";
     }
 }

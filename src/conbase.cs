@@ -358,15 +358,17 @@ namespace Gestion_Stagiaire
             con.Close();
         }
         /// <summary>
-        /// Service counterpart of `modifierStation`, matched by name like `chargerResponssableServ`.
+        /// Service counterpart of `modifierStation`. Two stations may share a service name, so the
+        /// service is matched by name and by the ID number of its current manager (ancien).
         /// </summary>
-        public void modifierService(string nom, string resp)
+        public void modifierService(string nom, string ancien, string resp)
         {
             con.Open();
-            string requete = "UPDATE service SET responssable = @responssable WHERE nom = @nom";
+            string requete = "UPDATE service SET responssable = @responssable WHERE nom = @nom AND responssable = @ancien";
             MySqlCommand comm = new MySqlCommand(requete, con);
             comm.Parameters.AddWithValue("@responssable", getPersonnelId(resp));
             comm.Parameters.AddWithValue("@nom", nom);
+            comm.Parameters.AddWithValue("@ancien", getPersonnelId(ancien));
             comm.ExecuteNonQuery();
             con.Close();
         }

@@ -43,11 +43,15 @@ namespace Gestion_Stagiaire.Tests
         {
             Entreprise(out int station, out int service);
             int responssable = Personne("001GS2026", "Zongo Paul", "employe", station, service);
+            // Another station's service of the same name keeps its own manager.
+            int autre = Personne("002GS2026", "Sanou Ali", "employe", station, service);
+            int bobo = Inserer("station", new { nom = "Bobo", responssable = autre });
+            int paie = Inserer("service", new { nom = "Paie", station = bobo, responssable = autre });
 
             Modifier<ModService>("metroTabPage6", "metroButton14", "tbservice");
 
-            Assert.Equal(responssable.ToString(), Lire("SELECT responssable FROM service WHERE nom = 'Paie'"));
-            Assert.Equal("1", Lire("SELECT responssable FROM station"));
+            Assert.Equal(responssable + "|" + autre, Lire("SELECT GROUP_CONCAT(responssable ORDER BY id_service SEPARATOR '|') FROM service WHERE id_service IN (@0, @1)", service, paie));
+            Assert.Equal("1", Lire("SELECT responssable FROM station WHERE nom = 'Ouaga'"));
         }
 
         [Fact]
