@@ -235,7 +235,7 @@ namespace Gestion_Stagiaire
 			return dtnaiss;
         }
 
-        private void Form1_Load(object sender, EventArgs e){
+        private void StagiaireForm_Load(object sender, EventArgs e){
 		}
 
         private void MetroPanel2_Paint(object sender, PaintEventArgs e)
@@ -250,10 +250,10 @@ namespace Gestion_Stagiaire
 		}
 
         /// <summary>
-        /// This is also wired to the tab control's Click, so clicking the tabs reloads tbAcc with
+        /// Wired to the tab control's Click, so clicking the tabs reloads tbAcc with
         /// the intern list and resets the title and info text.
         /// </summary>
-        private void Button1_Click(object sender, EventArgs e)
+        private void Page_Click(object sender, EventArgs e)
         {
 			cndb.afficherListeStagiaire(tbAcc);
 			infobox.Text = "La liste de l'ensemble des Stagiaire enregistre dans la base de donnée";
@@ -280,14 +280,14 @@ namespace Gestion_Stagiaire
 
         }
 
-        private void MetroButton3_Click(object sender, EventArgs e)
+        private void Btlstagiaire_Click(object sender, EventArgs e)
         {
 			cndb.afficherListeStagiaire(tbAcc);
 			infobox.Text = "La liste de l'ensemble des Stagiaire enregistre dans la base de donnée";
 			titre.Text = "Liste des Stagiaires";
 		}
 
-        private void MetroButton3_Click_1(object sender, EventArgs e)
+        private void MetroButton3_Click(object sender, EventArgs e)
         {
 			cndb.afficherListeService(tbAcc);
 			infobox.Text = "La liste de l'ensemble des Services enregistre dans la base de donnée";
@@ -391,7 +391,7 @@ namespace Gestion_Stagiaire
 
         }
 
-        private void MetroButton1_Click_1(object sender, EventArgs e)
+        private void MetroButton1_Click(object sender, EventArgs e)
 		{
 			cndb.afficherListeStation(tbAcc);
 			infobox.Text = "La liste de l'ensemble des Stations enregistre dans la base de donnée";
@@ -1008,7 +1008,7 @@ namespace Gestion_Stagiaire
 			page.TabIndex = 0;
 			page.Theme = MetroThemeStyle.Dark;
 			page.UseSelectable = true;
-			page.Click += new EventHandler(Button1_Click);
+			page.Click += new EventHandler(Page_Click);
 
 			//onglet Accueil
 			metroTabPage1.Controls.Add(panel29);
@@ -1041,13 +1041,13 @@ namespace Gestion_Stagiaire
 			panel12.Controls.Add(infobox);
 			panel12.Controls.Add(monthCalendar1);
 			ConfigurerBouton(metroButton1, "metroButton1", new Point(10, 308), 14, "Liste des Stations");
-			metroButton1.Click += new EventHandler(MetroButton1_Click_1);
+			metroButton1.Click += new EventHandler(MetroButton1_Click);
 			ConfigurerBouton(metroButton4, "metroButton4", new Point(10, 350), 13, "Imprimer");
 			metroButton4.Click += new EventHandler(MetroButton4_Click);
 			ConfigurerBouton(metroButton3, "metroButton3", new Point(10, 267), 12, "Liste des Services");
-			metroButton3.Click += new EventHandler(MetroButton3_Click_1);
+			metroButton3.Click += new EventHandler(MetroButton3_Click);
 			ConfigurerBouton(btlstagiaire, "btlstagiaire", new Point(10, 226), 11, "Liste des stagiaires");
-			btlstagiaire.Click += new EventHandler(MetroButton3_Click);
+			btlstagiaire.Click += new EventHandler(Btlstagiaire_Click);
 			ConfigurerBouton(btlpersonnel, "btlpersonnel", new Point(10, 185), 10, "Liste du Personnel");
 			btlpersonnel.Click += new EventHandler(Btlpersonnel_Click);
 			infobox.BorderStyle = BorderStyle.FixedSingle;
@@ -1473,7 +1473,7 @@ namespace Gestion_Stagiaire
 			this.SizeGripStyle = SizeGripStyle.Show;
 			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "Gestion Stagiaire";
-			this.Load += new EventHandler(Form1_Load);
+			this.Load += new EventHandler(StagiaireForm_Load);
 
 			metroPanel1.ResumeLayout(false);
 			page.ResumeLayout(false);
