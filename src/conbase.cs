@@ -207,8 +207,8 @@ namespace Gestion_Stagiaire
         public void assignerContrat(int contrat, int personnel)
         {
             con.Open();
-            string requete2 = "UPDATE personnel  SET contrat = '" + contrat + "'  WHERE  id_personnel = '" + personnel + "'";
-            MySqlCommand comm = new MySqlCommand(requete2, con);
+            string requete = "UPDATE personnel  SET contrat = '" + contrat + "'  WHERE  id_personnel = '" + personnel + "'";
+            MySqlCommand comm = new MySqlCommand(requete, con);
             comm.ExecuteNonQuery();
             con.Close();
         }
