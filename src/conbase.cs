@@ -287,7 +287,8 @@ namespace Gestion_Stagiaire
         public void ajouterStagiaire(string mat, string txtnom, DateTimePicker txtdatnais, string txtlieu, string txttel, string txtemail, string cbsex, string genre, string post, string salaire, string objet, string etat, DateTimePicker dtdebut, DateTimePicker dtfin, string stat, string serv)
         {
             int perso = nouveauPersonnel(mat, txtnom, txtdatnais, txtlieu, txttel, txtemail, cbsex, stat, serv);
-            int contrat = nouveauContrat(perso, 1, getServiceId(serv, getStationId(stat)),idStation(stat), genre, post, salaire, dtdebut, dtfin);
+            int station = idStation(stat);
+            int contrat = nouveauContrat(perso, 1, getServiceId(serv, station), station, genre, post, salaire, dtdebut, dtfin);
             assignerContrat(contrat,perso);
             estStagiaire(perso, 1, objet, etat);
 
@@ -299,7 +300,8 @@ namespace Gestion_Stagiaire
         public void ajouterPersonnel(string mat, string txtnom, DateTimePicker txtdatnais, string txtlieu, string txttel, string txtemail, string cbsex, string genre, string post, string salaire, DateTimePicker dtdebut, DateTimePicker dtfin, string stat, string serv )
         {
             int perso = nouveauPersonnel(mat, txtnom, txtdatnais, txtlieu, txttel, txtemail, cbsex, stat, serv);
-            int contrat = nouveauContrat(perso, 1, getServiceId(serv, getStationId(stat)), idStation(stat), genre, post, salaire, dtdebut, dtfin);
+            int station = idStation(stat);
+            int contrat = nouveauContrat(perso, 1, getServiceId(serv, station), station, genre, post, salaire, dtdebut, dtfin);
             assignerContrat(contrat, perso);
             estEnploye(perso);
 
